@@ -262,7 +262,7 @@ namespace Zaključna_naloga_Calvezo_Norronex
                 // Cuts the input into blocks of znakov_na_niz characters; a trailing partial block
                 // is never decoded. Example: with length 4, the characters at indexes 3, 7, 11
                 // close a block.
-                if ((i + 1) % znakov_na_niz == 0 && i != 0)
+                if ((i + 1) % znakov_na_niz == 0)
                 {
                     podniz += besedilo[i];
                     tbOUTPUT.Text += Odkodiraj(podniz);

@@ -25,6 +25,9 @@ namespace TextEncryption.Tests
             Environment.CurrentDirectory = folder;
             form = new Form1();
             form.Show();
+            // Mono's file dialog refuses Open while the folder it shows does not exist, such as a
+            // missing ~/Desktop or an earlier test's folder.
+            Field<OpenFileDialog>("najdislovar").InitialDirectory = folder;
         }
 
         [TearDown]
@@ -77,6 +80,37 @@ namespace TextEncryption.Tests
         static string MessageText(Form box)
         {
             return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+        }
+
+        // Mono's file dialog: the file name box is its one editable ComboBox.
+        static Action<Form> Open(string path)
+        {
+            return dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                Press(dialog, "Open");
+            };
+        }
+
+        static void Press(Form dialog, string text)
+        {
+            dialog.Controls.OfType<Button>().First(button => button.Text == text).PerformClick();
+        }
+
+        // Writes a dictionary whose codes all differ: code j of the r-th character is the
+        // (r + 1 + j)-th character followed by length - 1 copies of the r-th one.
+        string WriteDictionary(string name, int codes, int length)
+        {
+            string characters = new string(Enumerable.Range(32, 95).Select(c => (char)c).Where(c => c != ';' && c != '\\').ToArray());
+            string path = Path.Combine(folder, name);
+            File.WriteAllLines(path, characters.Select((c, r) => c + string.Concat(Enumerable.Range(0, codes).Select(j =>
+                ";" + characters[(r + 1 + j) % characters.Length] + new string(c, length - 1)))));
+            return path;
+        }
+
+        string Output()
+        {
+            return Field<TextBox>("tbOUTPUT").Text;
         }
 
         static Action<Form> Generator(string name, int codes, int length)
@@ -140,6 +174,52 @@ namespace TextEncryption.Tests
             });
             Assert.AreEqual("Dictionary generating was canceled!", MessageText(shown[1]));
             Assert.IsFalse(File.Exists(Path.Combine(folder, "canceled.drv")));
+        }
+
+        [Test]
+        public void LoadShowsTheLevelAndWarnsOfMissingRows()
+        {
+            Click("generirajSlovarToolStripMenuItem", Generator("test", 3, 4));
+            string path = Path.Combine(folder, "test.drv");
+            Assert.AreEqual(1, Click("naložiSlovarToolStripMenuItem", Open(path)).Count);
+            Assert.AreEqual("DICTIONARY LOADED!", Field<Label>("label3").Text);
+            Assert.AreEqual("Dictionary level: 3 x4", Field<Label>("lStopnja").Text);
+            Assert.AreEqual("Size: OK", Field<Label>("lVrstic").Text);
+
+            string shortPath = Path.Combine(folder, "short.drv");
+            File.WriteAllLines(shortPath, File.ReadAllLines(path).Take(92));
+            List<Form> shown = Click("naložiSlovarToolStripMenuItem", Open(shortPath));
+            StringAssert.StartsWith("Dictionary NOT WHOLE!", MessageText(shown[1]));
+            Assert.AreEqual("DICTIONARY LOADED, BUT SOMETHING IS MISSING!", Field<Label>("label3").Text);
+            Assert.AreEqual("Size: NOT OK", Field<Label>("lVrstic").Text);
+        }
+
+        [Test]
+        public void EncryptThenDecryptGivesTheTextBack()
+        {
+            string path = WriteDictionary("test.drv", 3, 4);
+            Click("naložiSlovarToolStripMenuItem", Open(path));
+            Dictionary<string, string> rows = File.ReadAllLines(path).ToDictionary(row => row.Substring(0, 1), row => row);
+            Field<TextBox>("tbINPUT").Text = "Hello, World!";
+            Click("zakodirajBesediloToolStripMenuItem");
+            string codes = Output().TrimEnd();
+            Assert.AreEqual(13 * 4, codes.Length);
+            for (int i = 0; i < 13; i++)
+                CollectionAssert.Contains(rows["Hello, World!"[i].ToString()].Split(';').Skip(1), codes.Substring(i * 4, 4));
+
+            Field<TextBox>("tbINPUT").Text = codes;
+            Field<TextBox>("tbOUTPUT").Text = "";
+            Click("odkodirajBesediloToolStripMenuItem");
+            Assert.AreEqual("Hello, World!", Output().TrimEnd());
+        }
+
+        [Test]
+        public void DecryptReadsOneCharacterCodes()
+        {
+            Click("naložiSlovarToolStripMenuItem", Open(WriteDictionary("one.drv", 1, 1)));
+            Field<TextBox>("tbINPUT").Text = "BC";
+            Click("odkodirajBesediloToolStripMenuItem");
+            Assert.AreEqual("AB", Output().TrimEnd());
         }
     }
 }
