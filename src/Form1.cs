@@ -122,12 +122,12 @@ namespace Zaključna_naloga_Calvezo_Norronex
             najdislovar.Title = "Find dictionary";
             najdislovar.Filter = "Dictionaries (*.drv)|*.drv|All files (*.*)|*.*";
 
-            slovar = "";
-            stVrsticSlovar = 0;
-
             //Lokacija izbranega slovarja
             if (najdislovar.ShowDialog() == DialogResult.OK)
             {
+                slovar = "";
+                stVrsticSlovar = 0;
+
                 //Preveri če je v slovarju pravo število vrstic
                 slovar = najdislovar.FileName;
                 StreamReader w = File.OpenText(najdislovar.FileName);

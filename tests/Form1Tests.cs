@@ -221,5 +221,15 @@ namespace TextEncryption.Tests
             Click("odkodirajBesediloToolStripMenuItem");
             Assert.AreEqual("AB", Output().TrimEnd());
         }
+
+        [Test]
+        public void CancelingLoadKeepsTheLoadedDictionary()
+        {
+            Click("naložiSlovarToolStripMenuItem", Open(WriteDictionary("test.drv", 3, 4)));
+            Click("naložiSlovarToolStripMenuItem", dialog => Press(dialog, "Cancel"));
+            Field<TextBox>("tbINPUT").Text = "Hi";
+            Click("zakodirajBesediloToolStripMenuItem");
+            Assert.AreEqual(2 * 4, Output().TrimEnd().Length);
+        }
     }
 }
