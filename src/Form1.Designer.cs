@@ -226,6 +226,7 @@ namespace Zaključna_naloga_Calvezo_Norronex
             this.button2.TabIndex = 11;
             this.button2.Text = "Sample text";
             this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.sampleTextToolStripMenuItem_Click);
             // 
             // lO
             // 

@@ -231,5 +231,54 @@ namespace TextEncryption.Tests
             Click("zakodirajBesediloToolStripMenuItem");
             Assert.AreEqual(2 * 4, Output().TrimEnd().Length);
         }
+
+        [Test]
+        public void SampleTextItemAndButtonEachAppendTheSample()
+        {
+            Click("sampleTextToolStripMenuItem");
+            Click("button2");
+            string input = Field<TextBox>("tbINPUT").Text;
+            StringAssert.StartsWith("This is a sample text", input);
+            Assert.AreEqual(input.Substring(0, input.Length / 2), input.Substring(input.Length / 2));
+        }
+
+        [Test]
+        public void DevModeOpensOnTheFourthClickWithThePassword()
+        {
+            for (int i = 0; i < 3; i++)
+                Assert.IsEmpty(Click("bDev"));
+            Action<Form> wrong = dialog =>
+            {
+                ((fDevPass)dialog).tbPass.Text = "wrong";
+                dialog.AcceptButton.PerformClick();
+            };
+            Assert.IsInstanceOf<fDevPass>(Click("bDev", wrong)[0]);
+            Assert.AreEqual("USER", Field<TextBox>("tbMode").Text);
+            Assert.IsFalse(Field<ToolStripMenuItem>("dEVToolStripMenuItem").Visible);
+
+            Click("bDev", dialog =>
+            {
+                ((fDevPass)dialog).tbPass.Text = "DEV_PASSWORD_PLACEHOLDER";
+                dialog.AcceptButton.PerformClick();
+            });
+            Assert.AreEqual("DEVELOPER", Field<TextBox>("tbMode").Text);
+            Assert.IsTrue(Field<ToolStripMenuItem>("dEVToolStripMenuItem").Visible);
+            Assert.IsTrue(Field<Label>("lNizov").Visible && Field<Label>("lZnakov").Visible);
+            var generator = Field<fGenerirajSlovar>("genslovar");
+            Assert.AreEqual(500, generator.nudStNizov.Maximum);
+            Assert.AreEqual(500, generator.nudStZnakov.Maximum);
+            Assert.AreEqual("Create a dictionary -> DEV", generator.Text);
+        }
+
+        [Test]
+        public void OpenInThisApplicationShowsThePageWindows()
+        {
+            Form homepage = Click("openInThisApplicationToolStripMenuItem")[0];
+            Assert.IsInstanceOf<fHomepage>(homepage);
+            Assert.IsInstanceOf<WebBrowser>(homepage.Controls[0]);
+            Form history = Click("openInThisAplicationToolStripMenuItem")[0];
+            Assert.IsInstanceOf<fHistory>(history);
+            Assert.IsInstanceOf<WebBrowser>(history.Controls[0]);
+        }
     }
 }
