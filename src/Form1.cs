@@ -125,7 +125,6 @@ namespace Zaključna_naloga_Calvezo_Norronex
             //Lokacija izbranega slovarja
             if (najdislovar.ShowDialog() == DialogResult.OK)
             {
-                slovar = "";
                 stVrsticSlovar = 0;
 
                 //Preveri če je v slovarju pravo število vrstic
