@@ -216,6 +216,11 @@ namespace Zaključna_naloga_Calvezo_Norronex
         {
             char znakINPUT;
 
+            if (slovar == null)
+            {
+                MessageBox.Show("No dictionary loaded! Please load a dictionary first!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             for (int i = 0; i < tbINPUT.Text.Length; i++)
             {
                 znakINPUT = Convert.ToChar(tbINPUT.Text[i]);
@@ -254,6 +259,11 @@ namespace Zaključna_naloga_Calvezo_Norronex
         {
             string besedilo = tbINPUT.Text;
             string podniz = "";
+            if (slovar == null)
+            {
+                MessageBox.Show("No dictionary loaded! Please load a dictionary first!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // Decoding assumes the input holds only code strings with nothing between them; an
             // extra character such as a newline shifts every block after it.
             for (int i = 0; i < besedilo.Length; i++)

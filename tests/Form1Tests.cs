@@ -197,10 +197,15 @@ namespace TextEncryption.Tests
         [Test]
         public void EncryptThenDecryptGivesTheTextBack()
         {
+            // Before a dictionary is loaded, each asks for one and writes nothing.
+            Field<TextBox>("tbINPUT").Text = "Hello, World!";
+            foreach (string item in new[] { "zakodirajBesediloToolStripMenuItem", "odkodirajBesediloToolStripMenuItem" })
+                Assert.AreEqual("No dictionary loaded! Please load a dictionary first!", MessageText(Click(item)[0]));
+            Assert.AreEqual("", Output());
+
             string path = WriteDictionary("test.drv", 3, 4);
             Click("naložiSlovarToolStripMenuItem", Open(path));
             Dictionary<string, string> rows = File.ReadAllLines(path).ToDictionary(row => row.Substring(0, 1), row => row);
-            Field<TextBox>("tbINPUT").Text = "Hello, World!";
             Click("zakodirajBesediloToolStripMenuItem");
             string codes = Output().TrimEnd();
             Assert.AreEqual(13 * 4, codes.Length);
