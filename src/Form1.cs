@@ -252,6 +252,7 @@ namespace Zaključna_naloga_Calvezo_Norronex
                     podniz = tab_slovar[i, n];
                 }
             }
+            slov.Close();
             return podniz;
         }
 

@@ -207,6 +207,8 @@ namespace TextEncryption.Tests
             Click("naložiSlovarToolStripMenuItem", Open(path));
             Dictionary<string, string> rows = File.ReadAllLines(path).ToDictionary(row => row.Substring(0, 1), row => row);
             Click("zakodirajBesediloToolStripMenuItem");
+            // Encrypting leaves the dictionary file closed, free to be written again.
+            File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
             string codes = Output().TrimEnd();
             Assert.AreEqual(13 * 4, codes.Length);
             for (int i = 0; i < 13; i++)
