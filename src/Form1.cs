@@ -131,19 +131,26 @@ namespace Zaključna_naloga_Calvezo_Norronex
                 slovar = najdislovar.FileName;
                 StreamReader w = File.OpenText(najdislovar.FileName);
                 string vrsticaW = w.ReadLine();
-                // The code length is taken from the first code of the first row only; an empty
-                // file makes ReadLine return null and this line throws.
-                znakov_na_niz = vrsticaW.Split(';')[1].Length;
                 bool skip = false;
-
-                while (vrsticaW != null)
+                try
                 {
-                    // Counts every line including the first one read above, so a complete file
-                    // gives 93.
-                    stVrsticSlovar++;
-                    vrsticaW = w.ReadLine();
+                    // The code length is taken from the first code of the first row only; an empty
+                    // file makes ReadLine return null and this line throws; finally still closes
+                    // the reader.
+                    znakov_na_niz = vrsticaW.Split(';')[1].Length;
+
+                    while (vrsticaW != null)
+                    {
+                        // Counts every line including the first one read above, so a complete file
+                        // gives 93.
+                        stVrsticSlovar++;
+                        vrsticaW = w.ReadLine();
+                    }
                 }
-                w.Close();
+                finally
+                {
+                    w.Close();
+                }
 
                 if (stVrsticSlovar != 93)
                 {
