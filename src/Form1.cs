@@ -230,7 +230,7 @@ namespace Zaključna_naloga_Calvezo_Norronex
             }
             for (int i = 0; i < tbINPUT.Text.Length; i++)
             {
-                znakINPUT = Convert.ToChar(tbINPUT.Text[i]);
+                znakINPUT = tbINPUT.Text[i];
                 // Characters that have no row (';', '\', newlines, non-ASCII) encode to an empty
                 // string and are dropped from the output.
                 tbOUTPUT.Text += Kodiranje(znakINPUT);
